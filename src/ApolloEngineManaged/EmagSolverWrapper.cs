@@ -1,0 +1,10 @@
+namespace ApolloEngineManaged
+{
+    public class EmagSolverWrapper : TransientSolverWrapper
+    {
+        /// <summary>
+        /// This raw native pointer is not tracked by the garbage collector.
+        /// </summary>
+        unsafe ApolloGpuSolverCommon.IEmagSolver* _emagSolver;
+    }
+}

@@ -1,0 +1,18 @@
+using Apollo.Engine;
+using Apollo.SolutionDefinition;
+using CommonUtilities;
+using UnitsNet;
+
+namespace ApolloEngineManaged
+{
+    public class FacetGeometryHandle : GeometryHandle
+    {
+        /// <summary>
+        /// Upcasts the facet pointer so the base handle manages it as generic geometry.
+        /// </summary>
+        internal unsafe FacetGeometryHandle(Apollo.Engine.FacetGeometry* geom)
+          : base((GeometryBase*)geom)
+        {
+        }
+    }
+}

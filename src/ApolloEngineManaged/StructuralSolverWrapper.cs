@@ -1,0 +1,10 @@
+namespace ApolloEngineManaged
+{
+    public class StructuralSolverWrapper : SolverWrapperAbstract
+    {
+        /// <summary>
+        /// This raw native pointer is not tracked by the garbage collector.
+        /// </summary>
+        unsafe ApolloGpuSolverCommon.IStructuralSolver* _structuralSolver;
+    }
+}

@@ -1,0 +1,10 @@
+namespace ApolloEngineManaged
+{
+    public class TransientSolverWrapper : SolverWrapperAbstract
+    {
+        /// <summary>
+        /// This raw native pointer is not tracked by the garbage collector.
+        /// </summary>
+        unsafe ApolloGpuSolverCommon.ITimeDomainSolver* _transientSolverSettings;
+    }
+}
