@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using ApolloEngineManaged;
 using ApolloResults;
 using Apollo.TopologyOptimization;
-using SolutionDefinitionManaged;
 using ApolloLocations;
 using Post;
 

@@ -25,6 +25,14 @@ namespace ApolloEngineManaged
         }
 
         /// <summary>
+        /// Lets go of the native tool; the engine owns its tools.
+        /// </summary>
+        private unsafe void _Dispose()
+        {
+            _tool = null;
+        }
+
+        /// <summary>
         /// Native debug tool reached only through this pointer.
         /// </summary>
         private unsafe FieldDebugTool* _tool;

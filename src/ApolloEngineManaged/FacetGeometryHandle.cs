@@ -1,6 +1,4 @@
 using Apollo.Engine;
-using Apollo.SolutionDefinition;
-using CommonUtilities;
 using UnitsNet;
 
 namespace ApolloEngineManaged

@@ -2,7 +2,7 @@ namespace  ApolloEngineManaged
 {
     public class FluidSolverWrapper : TransientSolverWrapper
     {
-        readonly ol _fluidSolver; 
+        readonly ol _fluidSolver = new ol();
 
         override protected void Dispose(bool disposing)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Numerics;
+using System.Runtime.InteropServices;
 using System.Security.Policy;
 using System.Windows.Forms;
 
@@ -9,10 +10,22 @@ namespace ApolloEngineManaged
 {
     public partial class ManipulatorToolWrapper : IDisposable
     {
+        public ManipulatorToolWrapper()
+        {
+            _nativeTransformChanged = OnCbTransformation;
+            _tool = new ApolloInterop.ManipulatorToolHandle
+            {
+                TransformCallback = Marshal.GetFunctionPointerForDelegate(_nativeTransformChanged)
+            };
+        }
 
-
-
-
+        /// <summary>
+        /// Takes the callback back from the tool, so that native code no longer calls this wrapper.
+        /// </summary>
+        private void Destroy()
+        {
+            _tool.TransformCallback = IntPtr.Zero;
+        }
 
         #region Internal Events
 

@@ -1,7 +1,5 @@
 using System;
 using Apollo.Engine;
-using Apollo.SolutionDefinition;
-using CommonUtilities;
 using UnitsNet;
 
 namespace ApolloEngineManaged
@@ -17,7 +15,7 @@ namespace ApolloEngineManaged
         /// </summary>
         public static int AllModalFrequencies = -1;
         private bool _disposed = false;
-        private unsafe ModalFrequencyCalculator* _calculator;
+        private unsafe Post.IModalFrequencyCalculator* _calculator;
 
         private unsafe void DisposeManaged()
         {
@@ -35,7 +33,7 @@ namespace ApolloEngineManaged
         private unsafe void DisposeUnmanaged()
         {
             // Only forgets the pointer; ownership of the native calculator stays elsewhere.
-            _calculator = (ModalFrequencyCalculator*)null;
+            _calculator = (Post.IModalFrequencyCalculator*)null;
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

@@ -159,8 +159,6 @@ namespace ApolloEngineManaged
         Domain = 4,
     }
 
-    internal delegate void NativeDocumentEvent();
-
     /// <summary>
     /// Automatic is -1, so it sits below every fixed level. Code that compares levels numerically
     /// must handle it separately.

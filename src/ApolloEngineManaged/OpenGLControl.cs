@@ -29,6 +29,28 @@ namespace ApolloEngineManaged
             if (m_hDC1 != null)
                 MySetPixelFormat(m_hDC1);
         }
+        /// <summary>
+        /// Gives the device context a double-buffered RGBA OpenGL pixel format, creates the GL
+        /// context on it and makes that context current.
+        /// </summary>
+        private unsafe void MySetPixelFormat(HDC__* hdc)
+        {
+            // iPixelType and iLayerType stay 0: PFD_TYPE_RGBA and PFD_MAIN_PLANE.
+            var pfd = new tagPIXELFORMATDESCRIPTOR
+            {
+                nSize = (ushort)sizeof(tagPIXELFORMATDESCRIPTOR),
+                nVersion = 1,
+                // PFD_DRAW_TO_WINDOW | PFD_SUPPORT_OPENGL | PFD_DOUBLEBUFFER
+                dwFlags = 4 | 32 | 1,
+                cColorBits = 32,
+                cDepthBits = 24
+            };
+            int format = Module1.ChoosePixelFormat(hdc, &pfd);
+            Module1.SetPixelFormat(hdc, format, &pfd);
+            m_hglrc = Module1.wglCreateContext(hdc);
+            Module1.wglMakeCurrent(hdc, m_hglrc);
+        }
+
         public unsafe void SwapOpenGLBuffers()
         {
             // Uses the device context bound in Initialize, so Initialize must run first.

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace ApolloEngineManaged
@@ -11,6 +12,15 @@ namespace ApolloEngineManaged
         private readonly ApolloInterop.PlaneTool _tool;
         // have to keep a reference here so that it won't be deallocated by GC.
         private NativeTransformChangedDelegate _nativeTransformChanged;
+
+        public PlaneToolWrapper()
+        {
+            _nativeTransformChanged = OnCbTransformation;
+            _tool = new ApolloInterop.PlaneTool
+            {
+                TransformCallback = Marshal.GetFunctionPointerForDelegate(_nativeTransformChanged)
+            };
+        }
 
         // allowed to read and write from managed code.
         internal PlaneToolShape Shape

@@ -1,7 +1,5 @@
 using System;
 using Apollo.Engine;
-using Apollo.SolutionDefinition;
-using CommonUtilities;
 using UnitsNet;
 
 namespace ApolloEngineManaged

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using ApolloEngineManaged.Graphics;
 using ApolloEngineManaged.Math;
 
@@ -40,6 +41,17 @@ namespace ApolloEngineManaged
             Dispose(true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Lets go of the native tool; the engine owns its tools.
+        /// </summary>
+        private unsafe void _Dispose()
+        {
+            _probeTool = null;
+        }
+
+        [DllImport("ApolloEngine.dll", EntryPoint = "ProbeTool_SetSurfaceId", CallingConvention = CallingConvention.Cdecl)]
+        private static extern unsafe void ProbeTool_SetSurfaceId(ProbeTool* probeTool, uint partId, uint surfaceId);
 
         /// <summary>
         /// Stays null until a native probe tool is attached.

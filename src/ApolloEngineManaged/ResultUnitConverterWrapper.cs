@@ -206,6 +206,34 @@ namespace ApolloEngineManaged
             {
                 return _lengthResultUnit;
             }
+            set
+            {
+                if (value == LengthUnit.Undefined)
+                {
+                    throw new InvalidOperationException("Undefined unit types are not valid.");
+                }
+
+                switch (value)
+                {
+                    case LengthUnit.Millimeter:
+                    case LengthUnit.Meter:
+                    case LengthUnit.Inch:
+                    case LengthUnit.Foot:
+                    case LengthUnit.Centimeter:
+                    case LengthUnit.Micrometer:
+                    case LengthUnit.Mil:
+                        if (value != _lengthResultUnit)
+                        {
+                            _lengthResultUnit = value;
+                            UpdateConversionFactors(QuantityType.Length);
+                            UpdateVisualElements();
+                        }
+                        break;
+                    default:
+                        throw new InvalidOperationException(
+                            "Only millimeters, meters, inches, feet, centimeters, micrometers, and mils are supported.");
+                }
+            }
         }
 
         #endregion
@@ -231,6 +259,34 @@ namespace ApolloEngineManaged
             {
                 return _areaResultUnit;
             }
+            set
+            {
+                if (value == AreaUnit.Undefined)
+                {
+                    throw new InvalidOperationException("Undefined unit types are not valid.");
+                }
+
+                switch (value)
+                {
+                    case AreaUnit.SquareMillimeter:
+                    case AreaUnit.SquareMeter:
+                    case AreaUnit.SquareInch:
+                    case AreaUnit.SquareFoot:
+                    case AreaUnit.Acre:
+                    case AreaUnit.Hectare:
+                    case AreaUnit.SquareKilometer:
+                        if (value != _areaResultUnit)
+                        {
+                            _areaResultUnit = value;
+                            UpdateConversionFactors(QuantityType.Area);
+                            UpdateVisualElements();
+                        }
+                        break;
+                    default:
+                        throw new InvalidOperationException(
+                            "Only square millimeters, square meters, square inches, square feet, acres, hectares, and square kilometers are supported.");
+                }
+            }
         }
 
         #endregion
@@ -253,6 +309,31 @@ namespace ApolloEngineManaged
             get
             {
                 return _volumeResultUnit;
+            }
+            set
+            {
+                if (value == VolumeUnit.Undefined)
+                {
+                    throw new InvalidOperationException("Undefined unit types are not valid.");
+                }
+
+                switch (value)
+                {
+                    case VolumeUnit.CubicMillimeter:
+                    case VolumeUnit.CubicMeter:
+                    case VolumeUnit.CubicInch:
+                    case VolumeUnit.CubicFoot:
+                        if (value != _volumeResultUnit)
+                        {
+                            _volumeResultUnit = value;
+                            UpdateConversionFactors(QuantityType.Volume);
+                            UpdateVisualElements();
+                        }
+                        break;
+                    default:
+                        throw new InvalidOperationException(
+                            "Only cubic millimeters, cubic meters, cubic inches, and cubic feet are supported.");
+                }
             }
         }
         #endregion
@@ -350,6 +431,71 @@ namespace ApolloEngineManaged
             VolumeResultUnit = VolumeUnit.CubicMeter;
             PressureResultUnit = PressureUnit.Pascal;
             ForceResultUnit = ForceUnit.Newton;
+        }
+
+        static ResultUnitConverterWrapper()
+        {
+            // The engine has the SI units and their factors before the first use.
+            Initialize();
+        }
+
+        /// <summary>
+        /// Hands the engine the scale and offset that turn a value in the SI unit in which it keeps
+        /// results of the quantity type into the selected result unit.
+        /// </summary>
+        private static void UpdateConversionFactors(QuantityType quantityType)
+        {
+            Enum siUnit;
+            Enum resultUnit;
+            switch (quantityType)
+            {
+                case QuantityType.Temperature:
+                    siUnit = TemperatureUnit.DegreeCelsius;
+                    resultUnit = _temperatureResultUnit;
+                    break;
+                case QuantityType.HeatFlux:
+                    siUnit = HeatFluxUnit.WattPerSquareMeter;
+                    resultUnit = _heatFluxResultUnit;
+                    break;
+                case QuantityType.Speed:
+                    siUnit = SpeedUnit.MeterPerSecond;
+                    resultUnit = _velocityResultUnit;
+                    break;
+                case QuantityType.Length:
+                    siUnit = LengthUnit.Meter;
+                    resultUnit = _lengthResultUnit;
+                    break;
+                case QuantityType.Area:
+                    siUnit = AreaUnit.SquareMeter;
+                    resultUnit = _areaResultUnit;
+                    break;
+                case QuantityType.Volume:
+                    siUnit = VolumeUnit.CubicMeter;
+                    resultUnit = _volumeResultUnit;
+                    break;
+                case QuantityType.Pressure:
+                    siUnit = PressureUnit.Pascal;
+                    resultUnit = _pressureResultUnit;
+                    break;
+                case QuantityType.Force:
+                    siUnit = ForceUnit.Newton;
+                    resultUnit = _forceResultUnit;
+                    break;
+                default:
+                    throw new ArgumentException("The given quantity type is not supported.", "quantityType");
+            }
+
+            double offset = UnitConverter.Convert(0, siUnit, resultUnit);
+            double scale = UnitConverter.Convert(1, siUnit, resultUnit) - offset;
+            ApolloInterop.ResultDisplay.SetUnitConversion(quantityType, scale, offset);
+        }
+
+        /// <summary>
+        /// Redraws the nodal, elemental and legend results in the current units.
+        /// </summary>
+        private static void UpdateVisualElements()
+        {
+            ApolloInterop.ResultDisplay.RedrawResults();
         }
 
         /// <summary>

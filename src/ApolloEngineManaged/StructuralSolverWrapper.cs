@@ -5,6 +5,6 @@ namespace ApolloEngineManaged
         /// <summary>
         /// This raw native pointer is not tracked by the garbage collector.
         /// </summary>
-        unsafe ApolloGpuSolverCommon.IStructuralSolver* _structuralSolver;
+        unsafe Solutions.IStructuralSolver* _structuralSolver;
     }
 }

@@ -3,7 +3,6 @@ using ApolloResults;
 using ApolloLocations;
 
 using Post;
-using SolutionDefinitionManaged;
 
 using System.Numerics;
 

@@ -1,7 +1,6 @@
 #region Using Directives
 
 using ApolloEngineManaged;
-using SolutionDefinitionManaged;
 using Apollo.TopologyOptimization;
 
 #endregion

@@ -1,0 +1,26 @@
+using System;
+
+namespace ApolloEngineManaged
+{
+    /// <summary>
+    /// Base of the monitor wrappers. It holds nothing native of its own; a subclass frees its
+    /// state in Dispose(bool) and then calls this one.
+    /// </summary>
+    public abstract class IMonitorManaged : IDisposable
+    {
+        ~IMonitorManaged()
+        {
+            Dispose(false);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+        }
+    }
+}
