@@ -4,7 +4,6 @@
 // handed, so that a test can read it. It draws nothing.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using UnitsNet;
 
 public enum PlanarShape
@@ -32,8 +31,6 @@ namespace ApolloInterop
     /// </summary>
     public abstract class EngineTool : IDisposable
     {
-        private delegate DrawFlags TransformChanged();
-
         /// <summary>
         /// The native transform callback; IntPtr.Zero when none is set.
         /// </summary>
@@ -45,9 +42,9 @@ namespace ApolloInterop
         /// Moves the tool as a user's drag does: calls the transform callback and returns the
         /// flags it asked for.
         /// </summary>
-        public DrawFlags Move()
+        public unsafe DrawFlags Move()
         {
-            return Marshal.GetDelegateForFunctionPointer<TransformChanged>(TransformCallback)();
+            return ((delegate* unmanaged[Cdecl]<DrawFlags>)TransformCallback)();
         }
 
         public void Dispose()
