@@ -14,6 +14,11 @@ internal unsafe partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern HDC__* GetDC(HWND__* hWnd);
 
+    [DllImport("user32.dll", SetLastError = true, EntryPoint = "ReleaseDC", CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern int ReleaseDC(HWND__* hWnd, HDC__* hDC);
+
     /// <summary>
     /// hWndInsertAfter is pointer-sized, so a literal 0 passes a null window handle.
     /// </summary>

@@ -15,6 +15,10 @@ namespace ApolloEngineManaged
         }
         private unsafe void ReleaseResources()
         {
+            // The device context that Initialize took goes back while its window still exists.
+            if (m_hDC != null && IsHandleCreated)
+                Module1.ReleaseDC((HWND__*)Handle.ToPointer(), m_hDC);
+            m_hDC = null;
             DestroyHandle();
             
         }
@@ -23,6 +27,9 @@ namespace ApolloEngineManaged
             parentptr = handle;
             IntPtr handle1 = this.Handle;
 
+            // A device context from an earlier call goes back before a new one is taken.
+            if (m_hDC != null)
+                Module1.ReleaseDC((HWND__*)handle1.ToPointer(), m_hDC);
             var m_hDC1 = Module1.GetDC((HWND__*)handle1.ToPointer());
             m_hDC = m_hDC1;
             // A pixel format is set only when a device context was obtained.

@@ -29,6 +29,12 @@ void *GetDC(void *hwnd)
     return hwnd;
 }
 
+/* Succeeds only for the device context that GetDC gave for the window. */
+int ReleaseDC(void *hwnd, void *hdc)
+{
+    return hdc != NULL && hdc == hwnd;
+}
+
 int SetWindowPos(void *hwnd, void *insert_after, int x, int y, int cx, int cy, unsigned flags)
 {
     return hwnd != NULL;
